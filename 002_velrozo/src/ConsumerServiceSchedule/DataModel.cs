@@ -669,4 +669,378 @@ namespace velrozo.ConsumerServiceSchedule {
             }
         }
     }
+    
+    /// <summary>
+    /// One appointment (record type 1 of ford8003.txt), as Agendamento.Monta builds it.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ford/Consumer/ServiceSchedule/v1.0")]
+    public class ScheduleDetailType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime schedulingField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime Scheduling {
+            get {
+                return this.schedulingField;
+            }
+            set {
+                this.schedulingField = value;
+                this.RaisePropertyChanged("Scheduling");
+            }
+        }
+        
+        private DealerType dealerField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DealerType Dealer {
+            get {
+                return this.dealerField;
+            }
+            set {
+                this.dealerField = value;
+                this.RaisePropertyChanged("Dealer");
+            }
+        }
+        
+        private AdvisorType advisorField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public AdvisorType Advisor {
+            get {
+                return this.advisorField;
+            }
+            set {
+                this.advisorField = value;
+                this.RaisePropertyChanged("Advisor");
+            }
+        }
+        
+        private System.DateTime customerCheckinField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime CustomerCheckin {
+            get {
+                return this.customerCheckinField;
+            }
+            set {
+                this.customerCheckinField = value;
+                this.RaisePropertyChanged("CustomerCheckin");
+            }
+        }
+        
+        private System.DateTime customerCheckoutField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public System.DateTime CustomerCheckout {
+            get {
+                return this.customerCheckoutField;
+            }
+            set {
+                this.customerCheckoutField = value;
+                this.RaisePropertyChanged("CustomerCheckout");
+            }
+        }
+        
+        private int kMField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public int KM {
+            get {
+                return this.kMField;
+            }
+            set {
+                this.kMField = value;
+                this.RaisePropertyChanged("KM");
+            }
+        }
+        
+        private string advisorCommentField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string AdvisorComment {
+            get {
+                return this.advisorCommentField;
+            }
+            set {
+                this.advisorCommentField = value;
+                this.RaisePropertyChanged("AdvisorComment");
+            }
+        }
+        
+        private decimal partsTotalValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public decimal PartsTotalValue {
+            get {
+                return this.partsTotalValueField;
+            }
+            set {
+                this.partsTotalValueField = value;
+                this.RaisePropertyChanged("PartsTotalValue");
+            }
+        }
+        
+        private decimal laborTotalValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public decimal LaborTotalValue {
+            get {
+                return this.laborTotalValueField;
+            }
+            set {
+                this.laborTotalValueField = value;
+                this.RaisePropertyChanged("LaborTotalValue");
+            }
+        }
+        
+        private decimal serviceTotalValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public decimal ServiceTotalValue {
+            get {
+                return this.serviceTotalValueField;
+            }
+            set {
+                this.serviceTotalValueField = value;
+                this.RaisePropertyChanged("ServiceTotalValue");
+            }
+        }
+        
+        private bool elevatorField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool Elevator {
+            get {
+                return this.elevatorField;
+            }
+            set {
+                this.elevatorField = value;
+                this.RaisePropertyChanged("Elevator");
+            }
+        }
+        
+        private bool overturnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public bool Overturn {
+            get {
+                return this.overturnField;
+            }
+            set {
+                this.overturnField = value;
+                this.RaisePropertyChanged("Overturn");
+            }
+        }
+        
+        private bool returnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public bool Return {
+            get {
+                return this.returnField;
+            }
+            set {
+                this.returnField = value;
+                this.RaisePropertyChanged("Return");
+            }
+        }
+        
+        private bool previousBudgetField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public bool PreviousBudget {
+            get {
+                return this.previousBudgetField;
+            }
+            set {
+                this.previousBudgetField = value;
+                this.RaisePropertyChanged("PreviousBudget");
+            }
+        }
+        
+        private bool vehicleWorkCompletedField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public bool VehicleWorkCompleted {
+            get {
+                return this.vehicleWorkCompletedField;
+            }
+            set {
+                this.vehicleWorkCompletedField = value;
+                this.RaisePropertyChanged("VehicleWorkCompleted");
+            }
+        }
+        
+        private bool workExplainedField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public bool WorkExplained {
+            get {
+                return this.workExplainedField;
+            }
+            set {
+                this.workExplainedField = value;
+                this.RaisePropertyChanged("WorkExplained");
+            }
+        }
+        
+        private string vinField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public string Vin {
+            get {
+                return this.vinField;
+            }
+            set {
+                this.vinField = value;
+                this.RaisePropertyChanged("Vin");
+            }
+        }
+        
+        private string licensePlateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string LicensePlate {
+            get {
+                return this.licensePlateField;
+            }
+            set {
+                this.licensePlateField = value;
+                this.RaisePropertyChanged("LicensePlate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The dealer's report: its appointments, service orders and parts, each kind as
+    /// repeated elements with no wrapper.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ford/Consumer/ServiceSchedule/v1.0")]
+    public class ServiceScheduleType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ScheduleDetailType[] scheduleDetailField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ScheduleDetail", Order=0)]
+        public ScheduleDetailType[] ScheduleDetail {
+            get {
+                return this.scheduleDetailField;
+            }
+            set {
+                this.scheduleDetailField = value;
+                this.RaisePropertyChanged("ScheduleDetail");
+            }
+        }
+        
+        private ServiceOrderType[] serviceOrderField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ServiceOrder", Order=1)]
+        public ServiceOrderType[] ServiceOrder {
+            get {
+                return this.serviceOrderField;
+            }
+            set {
+                this.serviceOrderField = value;
+                this.RaisePropertyChanged("ServiceOrder");
+            }
+        }
+        
+        private ServicePartType[] servicePartField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ServicePart", Order=2)]
+        public ServicePartType[] ServicePart {
+            get {
+                return this.servicePartField;
+            }
+            set {
+                this.servicePartField = value;
+                this.RaisePropertyChanged("ServicePart");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ford/interface/Consumer/ServiceSchedule/v1")]
+    public class ReportVehicleAssistanceRequestType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ServiceScheduleType serviceScheduleField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceScheduleType ServiceSchedule {
+            get {
+                return this.serviceScheduleField;
+            }
+            set {
+                this.serviceScheduleField = value;
+                this.RaisePropertyChanged("ServiceSchedule");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <summary>
+    /// A recall of a schedule; nothing here reads its content.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ford/Consumer/ServiceSchedule/v1.0")]
+    public class RecallType {
+    }
 }

@@ -1,4 +1,7 @@
 namespace velrozo.ConsumerServiceSchedule {
+    // ServiceType, PhoneType and AddressType are the ones of the SOAP client in ConsumerServiceAssistance.
+    using velrozo.ConsumerServiceAssistance;
+
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
     [System.SerializableAttribute()]
