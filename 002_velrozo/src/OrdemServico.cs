@@ -42,6 +42,7 @@ namespace velrozo
 			r.ClosureDate = d;
 			
 			r.TechnicianCode = Convert.ToInt64 (linha.Substring(64, 11));
+			r.TechnicianCodeSpecified = true;
 			// Kept untrimmed, so trailing padding of the 100-character field is sent as is.
 			r.TechnicianName = linha.Substring(75, 100);
 			
