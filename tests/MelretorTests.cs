@@ -20,9 +20,7 @@ public class MelretorTests
 	public void ExecutaStartsVelrozoWhichLogsTheFilesProcessoAndDealerCode()
 	{
 		string folder = AppDomain.CurrentDomain.BaseDirectory;
-		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-		File.WriteAllText(file, "<P><Campos><C><N>Processo</N><V>Nenhum</V></C><C><N>SiteCode</N><V>BR001</V></C>"
-			+ "<C><N>DealerCode</N><V>4444</V></C><C><N>Caminho</N><V>/tmp</V></C></Campos></P>");
+		string file = ServiceTests.ParameterFile(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "Nenhum", "4444", "/tmp");
 		string log = Path.Combine(folder, "Nenhum_4444_" + DateTime.Now.ToString("dd") + ".log");
 		File.Delete(log);
 		string before = Environment.CurrentDirectory;

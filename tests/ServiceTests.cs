@@ -64,12 +64,19 @@ public class ServiceTests : IClassFixture<StandIn>
 		caminho = Directory.CreateDirectory(Path.Combine(service.Folder, Guid.NewGuid().ToString())).FullName;
 	}
 
+	// Writes parametros.xml in the folder, as the host does, and returns its path.
+	public static string ParameterFile(string folder, string processo, string dealerCode, string caminho)
+	{
+		string file = Path.Combine(folder, "parametros.xml");
+		File.WriteAllText(file, "<P><Campos><C><N>Processo</N><V>" + processo + "</V></C><C><N>SiteCode</N><V>BR001</V></C>"
+			+ "<C><N>DealerCode</N><V>" + dealerCode + "</V></C><C><N>Caminho</N><V>" + caminho + "</V></C></Campos></P>");
+		return file;
+	}
+
 	// Runs velrozo.exe under Mono as the host does and returns what it logged.
 	public static string Run(string processo, string dealerCode, string caminho)
 	{
-		string file = Path.Combine(caminho, "parametros.xml");
-		File.WriteAllText(file, "<P><Campos><C><N>Processo</N><V>" + processo + "</V></C><C><N>SiteCode</N><V>BR001</V></C>"
-			+ "<C><N>DealerCode</N><V>" + dealerCode + "</V></C><C><N>Caminho</N><V>" + caminho + "</V></C></Campos></P>");
+		string file = ParameterFile(caminho, processo, dealerCode, caminho);
 		string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, processo + "_" + dealerCode + "_" + DateTime.Now.ToString("dd") + ".log");
 		File.Delete(log);
 		var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "velrozo.exe") + "\" \"" + file + "\"") { UseShellExecute = false };
