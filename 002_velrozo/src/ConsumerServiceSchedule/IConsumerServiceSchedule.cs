@@ -13,6 +13,7 @@ namespace velrozo.ConsumerServiceSchedule {
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="urn:ford/interface/Consumer/ServiceSchedule/v1/RetrieveSchedule", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<RetrieveScheduleResponse> RetrieveScheduleAsync(RetrieveScheduleRequest request);
         
         /// <remarks/>
@@ -22,6 +23,7 @@ namespace velrozo.ConsumerServiceSchedule {
         
         /// <remarks/>
         [System.ServiceModel.OperationContractAttribute(Action="urn:ford/interface/Consumer/ServiceSchedule/v1/ReportVehicleAssistance", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(ReportVehicleAssistanceRequest request);
     }
 }

@@ -797,9 +797,10 @@ namespace velrozo.ConsumerServiceSchedule {
             return base.Channel.RetrieveScheduleAsync(request);
         }
         
-        public System.Threading.Tasks.Task<velrozo.ConsumerServiceSchedule.RetrieveScheduleResponse> RetrieveScheduleAsync(velrozo.ConsumerServiceSchedule.RetrieveScheduleRequestType RetrieveSchedule) {
+        public System.Threading.Tasks.Task<velrozo.ConsumerServiceSchedule.RetrieveScheduleResponse> RetrieveScheduleAsync(velrozo.ConsumerServiceSchedule.FordDealerIdentity sitecode, velrozo.ConsumerServiceSchedule.RetrieveScheduleRequestType RetrieveSchedule) {
             velrozo.ConsumerServiceSchedule.RetrieveScheduleRequest inValue = new velrozo.ConsumerServiceSchedule.RetrieveScheduleRequest();
             inValue.RetrieveSchedule = RetrieveSchedule;
+            inValue.FordDealerIdentity = sitecode;
             return ((velrozo.ConsumerServiceSchedule.IConsumerServiceSchedule)(this)).RetrieveScheduleAsync(inValue);
         }
         
@@ -821,9 +822,10 @@ namespace velrozo.ConsumerServiceSchedule {
             return base.Channel.ReportVehicleAssistanceAsync(request);
         }
         
-        public System.Threading.Tasks.Task<velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceRequestType ReportVehicleAssistance) {
+        public System.Threading.Tasks.Task<velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(velrozo.ConsumerServiceSchedule.FordDealerIdentity sitecode, velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceRequestType ReportVehicleAssistance) {
             velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceRequest inValue = new velrozo.ConsumerServiceSchedule.ReportVehicleAssistanceRequest();
             inValue.ReportVehicleAssistance = ReportVehicleAssistance;
+            inValue.FordDealerIdentity = sitecode;
             return ((velrozo.ConsumerServiceSchedule.IConsumerServiceSchedule)(this)).ReportVehicleAssistanceAsync(inValue);
         }
     }
