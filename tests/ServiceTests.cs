@@ -15,6 +15,9 @@ public class StandIn : IDisposable
 	public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 	readonly Process process;
 
+	const string OtherPhones = "<Phone><AreaCode>11</AreaCode><PhoneNumber>32105555</PhoneNumber><Extension>210</Extension></Phone>"
+		+ "<Phone><AreaCode>11</AreaCode><PhoneNumber>987654321</PhoneNumber></Phone>";
+
 	static string Schedule(int dealer, string category, string status, string statusInfo, string complement, params string[] services)
 	{
 		return "<Schedule><Processing>2026-12-10T08:15:30</Processing><SchedulingCategory>" + category + "</SchedulingCategory>"
@@ -23,8 +26,7 @@ public class StandIn : IDisposable
 			+ "<Vehicle><LicensePlate>ABC1D23</LicensePlate><ModelCode>KA10</ModelCode><ModelDescription>Ka</ModelDescription><VIN>9BFZH55L0J8123456</VIN></Vehicle>"
 			+ "<Customer><NationalID>98765432100</NationalID><FirstName>João</FirstName><LastName>Silva</LastName><Email>joao@example.com</Email>"
 			+ "<Phone><AreaCode>11</AreaCode><PhoneNumber>33334444</PhoneNumber></Phone>"
-			+ "<Phone><AreaCode>11</AreaCode><PhoneNumber>32105555</PhoneNumber><Extension>210</Extension></Phone>"
-			+ "<Phone><AreaCode>11</AreaCode><PhoneNumber>987654321</PhoneNumber></Phone>"
+			+ OtherPhones
 			+ "<Address><Address>Rua A</Address><Number>120</Number>" + (complement == null ? "" : "<Complement>" + complement + "</Complement>")
 			+ "<District>Centro</District><City>São Paulo</City><State>SP</State></Address></Customer>"
 			+ "<Verbalization>Barulho</Verbalization>" + string.Concat(services.Select((s, i) => "<Service><Code>" + (i + 1) + "</Code><Description>" + s + "</Description></Service>"))
@@ -36,7 +38,8 @@ public class StandIn : IDisposable
 		string store = Path.Combine(Folder, "store.xml");
 		File.WriteAllText(store, "<Schedules xmlns=\"urn:ford/Consumer/ServiceSchedule/v1.0\">"
 			+ Schedule(4321, "Regular", "Confirmed", new string('x', 120), null, "Revisão", "Alinhamento")
-			+ Schedule(4321, "Regular", "Canceled", "Cancelado", "Apto 4", "Óleo")
+			// This one has a single phone and no Verbalization.
+			+ Schedule(4321, "Regular", "Canceled", "Cancelado", "Apto 4", "Óleo").Replace(OtherPhones, "").Replace("<Verbalization>Barulho</Verbalization>", "")
 			+ Schedule(4321, "Cancel", "Canceled", "Cancelado", "Apto 4", "Óleo")
 			+ Schedule(9999, "Regular", "Reserved", "Outro", "", "Freios") + "</Schedules>");
 		process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceSchedule.exe") + "\" \"" + store + "\"") { UseShellExecute = false });
@@ -105,6 +108,10 @@ public class ServiceTests : IClassFixture<StandIn>
 		Assert.Equal("001" + "Revisao".PadRight(250), lines[0].Substring(965, 253));
 		Assert.Equal("002" + "Alinhamento".PadRight(250), lines[1].Substring(965, 253));
 		Assert.Equal("Joao".PadRight(40), lines[0].Substring(229, 40));
+		Assert.Equal("joao@example.com".PadRight(80), lines[0].Substring(309, 80));
+		Assert.Equal("11     33334444       11     32105555       210       11     987654321      Barulho", lines[0].Substring(389, 83));
+		// Phones and a Verbalization that the customer lacks leave their columns blank.
+		Assert.Equal("11     33334444       " + new string(' ', 554), lines[2].Substring(389, 576));
 		// A missing Complement still takes its 30 columns.
 		Assert.Equal("120".PadRight(10) + new string(' ', 30) + "Centro".PadRight(40) + "Sao Paulo".PadRight(40), lines[0].Substring(1318, 120));
 		Assert.Equal("Apto 4".PadRight(30), lines[2].Substring(1328, 30));

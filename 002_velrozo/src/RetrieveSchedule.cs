@@ -128,21 +128,23 @@ namespace velrozo
 						WritePrm("Customer NationalID", RemoverAcentos(response[i].Customer.NationalID),25);
 						WritePrm("Customer FirstName", RemoverAcentos(response[i].Customer.FirstName),40);
 						WritePrm("Customer LastName", RemoverAcentos(response[i].Customer.LastName),40);
-						WritePrm("Customer Email", RemoverAcentos(response[i].Customer.Email),80);
+						WritePrm("Customer Email", response[i].Customer.Email,80);
 						
-						// Exactly three phone entries are read. Phone[1] is the only one whose
-						// Extension is written.
-						WritePrm("Customer Phone AreaCode", response[i].Customer.Phone[0].AreaCode.ToString(),7);
-						WritePrm("Customer Phone PhoneNumber", response[i].Customer.Phone[0].PhoneNumber.ToString(),15);
-						WritePrm("Customer Phone AreaCode", response[i].Customer.Phone[1].AreaCode.ToString(),7);
-						WritePrm("Customer Phone PhoneNumber", response[i].Customer.Phone[1].PhoneNumber.ToString(),15);
-						WritePrm("Customer Phone Extension", response[i].Customer.Phone[1].Extension.ToString(),10);
-						WritePrm("Customer Phone AreaCode", response[i].Customer.Phone[2].AreaCode.ToString(),7);
-						WritePrm("Customer Phone PhoneNumber", response[i].Customer.Phone[2].PhoneNumber.ToString(),15);
+						// Three phone entries are read, and one that the customer lacks leaves its
+						// columns blank. Phone[1] is the only one whose Extension is written.
+						var telefones = response[i].Customer.Phone;
+						Array.Resize(ref telefones, 3);
+						WritePrm("Customer Phone AreaCode", telefones[0]?.AreaCode.ToString(),7);
+						WritePrm("Customer Phone PhoneNumber", telefones[0]?.PhoneNumber.ToString(),15);
+						WritePrm("Customer Phone AreaCode", telefones[1]?.AreaCode.ToString(),7);
+						WritePrm("Customer Phone PhoneNumber", telefones[1]?.PhoneNumber.ToString(),15);
+						WritePrm("Customer Phone Extension", telefones[1]?.Extension.ToString(),10);
+						WritePrm("Customer Phone AreaCode", telefones[2]?.AreaCode.ToString(),7);
+						WritePrm("Customer Phone PhoneNumber", telefones[2]?.PhoneNumber.ToString(),15);
 						
 						// Line breaks inside Verbalization become spaces so the record stays on
-						// one physical line.
-						string verb = response[i].Verbalization.Replace("\r\n"," ");
+						// one physical line; a missing one leaves its columns blank.
+						string verb = response[i].Verbalization?.Replace("\r\n"," ");
 						
 						WritePrm("Verbalization", RemoverAcentos(verb),500);
 
