@@ -29,6 +29,7 @@ namespace melretor
 			// Returns right after starting, without waiting, so the empty result says nothing
 			// about the helper's outcome.
 			Processo.Start();
+			Processo.Dispose();
 
 			return "";
 		}
