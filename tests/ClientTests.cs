@@ -10,7 +10,7 @@ using Xunit;
 public class ClientTests
 {
 	[Fact]
-	public void AsyncCallsSendWhatTheSyncCallsSendDealerIdentityIncluded()
+	public async Task AsyncCallsSendWhatTheSyncCallsSendDealerIdentityIncluded()
 	{
 		var listener = new HttpListener();
 		listener.Prefixes.Add("http://localhost:11001/");
@@ -33,11 +33,11 @@ public class ClientTests
 		var report = new ReportVehicleAssistanceRequestType { ServiceSchedule = new ServiceScheduleType() };
 
 		Assert.ThrowsAny<Exception>(() => client.RetrieveSchedule(identity, retrieve));
-		Assert.ThrowsAny<Exception>(() => client.RetrieveScheduleAsync(identity, retrieve).Wait());
+		await Assert.ThrowsAnyAsync<Exception>(() => client.RetrieveScheduleAsync(identity, retrieve));
 		Assert.ThrowsAny<Exception>(() => client.ReportVehicleAssistance(identity, report));
-		Assert.ThrowsAny<Exception>(() => client.ReportVehicleAssistanceAsync(identity, report).Wait());
+		await Assert.ThrowsAnyAsync<Exception>(() => client.ReportVehicleAssistanceAsync(identity, report));
 
-		serve.Wait();
+		await serve;
 		listener.Close();
 		Assert.Contains("BR001<", sent[0]);
 		Assert.Equal(sent[0], sent[1]);
