@@ -12,67 +12,67 @@ namespace velrozo
 		/// </summary>
 		public static ServiceOrderType Monta(string linha, string dealerCode)
 		{
-			ServiceOrderType r = new ServiceOrderType ();
+			ServiceOrderType serviceOrderType = new ServiceOrderType ();
 
-			var c = CultureInfo.InvariantCulture;
+			var culture = CultureInfo.InvariantCulture;
 
-			DateTime d;
+			DateTime data;
 			
 			// A failed parse leaves DateTime.MinValue, so a bad time gives no error.
-			DateTime.TryParseExact (linha.Substring(1, 12), "HHmmddMMyyyy", c, System.Globalization.DateTimeStyles.AdjustToUniversal, out d);
-			r.Scheduling = d;
+			DateTime.TryParseExact (linha.Substring(1, 12), "HHmmddMMyyyy", culture, System.Globalization.DateTimeStyles.AdjustToUniversal, out data);
+			serviceOrderType.Scheduling = data;
 			
-			r.Dealer = new DealerType ();
-			r.Dealer.Code = Convert.ToInt32 (dealerCode);
-			r.Dealer.Name = "";
-			r.Advisor = new AdvisorType ();
-			Int64 x;
+			serviceOrderType.Dealer = new DealerType ();
+			serviceOrderType.Dealer.Code = Convert.ToInt32 (dealerCode);
+			serviceOrderType.Dealer.Name = "";
+			serviceOrderType.Advisor = new AdvisorType ();
+			Int64 codigoConsultor;
 			// Unparsable advisor code becomes 0.
-			Int64.TryParse(linha.Substring(18, 13), out x);
-			r.Advisor.Code = x;
-			r.Advisor.Name = "";
-			r.Advisor.NationalID = "";
+			Int64.TryParse(linha.Substring(18, 13), out codigoConsultor);
+			serviceOrderType.Advisor.Code = codigoConsultor;
+			serviceOrderType.Advisor.Name = "";
+			serviceOrderType.Advisor.NationalID = "";
 			
-			r.ServiceOrderNumber = Convert.ToInt64 (linha.Substring(31, 9));
+			serviceOrderType.ServiceOrderNumber = Convert.ToInt64 (linha.Substring(31, 9));
 			
-			DateTime.TryParseExact (linha.Substring(40, 12), "ddMMyyyyHHmm", c, System.Globalization.DateTimeStyles.AdjustToUniversal, out d);
-			r.OpenDate = d;
+			DateTime.TryParseExact (linha.Substring(40, 12), "ddMMyyyyHHmm", culture, System.Globalization.DateTimeStyles.AdjustToUniversal, out data);
+			serviceOrderType.OpenDate = data;
 			
-			DateTime.TryParseExact (linha.Substring(52, 12), "ddMMyyyyHHmm", c, System.Globalization.DateTimeStyles.AdjustToUniversal, out d);
-			r.ClosureDate = d;
+			DateTime.TryParseExact (linha.Substring(52, 12), "ddMMyyyyHHmm", culture, System.Globalization.DateTimeStyles.AdjustToUniversal, out data);
+			serviceOrderType.ClosureDate = data;
 			
-			r.TechnicianCode = Convert.ToInt64 (linha.Substring(64, 11));
-			r.TechnicianCodeSpecified = true;
+			serviceOrderType.TechnicianCode = Convert.ToInt64 (linha.Substring(64, 11));
+			serviceOrderType.TechnicianCodeSpecified = true;
 			// Kept untrimmed, so trailing padding of the 100-character field is sent as is.
-			r.TechnicianName = linha.Substring(75, 100);
+			serviceOrderType.TechnicianName = linha.Substring(75, 100);
 			
 			// Any other letter leaves the enum at its default value.
 			switch (linha.Substring(175, 1))
 			{
-				case "B": r.ServiceOrderCategory = ServiceOrderCategoryType.Bodyshop; break;
-				case "A": r.ServiceOrderCategory = ServiceOrderCategoryType.Accessories; break;
-				case "M": r.ServiceOrderCategory = ServiceOrderCategoryType.MechanicalServices; break;
-				case "W": r.ServiceOrderCategory = ServiceOrderCategoryType.Warranty; break;
+				case "B": serviceOrderType.ServiceOrderCategory = ServiceOrderCategoryType.Bodyshop; break;
+				case "A": serviceOrderType.ServiceOrderCategory = ServiceOrderCategoryType.Accessories; break;
+				case "M": serviceOrderType.ServiceOrderCategory = ServiceOrderCategoryType.MechanicalServices; break;
+				case "W": serviceOrderType.ServiceOrderCategory = ServiceOrderCategoryType.Warranty; break;
 			}
 			
-			r.WorkingMinutes = Convert.ToInt32 (linha.Substring(176, 6));
+			serviceOrderType.WorkingMinutes = Convert.ToInt32 (linha.Substring(176, 6));
 			
-			decimal i = Convert.ToDecimal (linha.Substring(182, 15));
+			decimal valor = Convert.ToDecimal (linha.Substring(182, 15));
 			// Amounts carry three implied decimals: 000000000012345 becomes 12.345.
-			if (i>0) i=i/1000;
-			r.PartsTotalValue = i;
+			if (valor>0) valor=valor/1000;
+			serviceOrderType.PartsTotalValue = valor;
 			
-			i = Convert.ToDecimal (linha.Substring(197, 15));
-			if (i>0) i=i/1000;
-			r.LaborTotalValue = i;
+			valor = Convert.ToDecimal (linha.Substring(197, 15));
+			if (valor>0) valor=valor/1000;
+			serviceOrderType.LaborTotalValue = valor;
 			
-			i = Convert.ToDecimal (linha.Substring(212, 15));
-			if (i>0) i=i/1000;
-			r.TotalValue = i;
+			valor = Convert.ToDecimal (linha.Substring(212, 15));
+			if (valor>0) valor=valor/1000;
+			serviceOrderType.TotalValue = valor;
 			
-			r.Group = 0;
+			serviceOrderType.Group = 0;
 			
-			return r;
+			return serviceOrderType;
 		}
 	}
 }

@@ -12,35 +12,35 @@ namespace velrozo
 		/// </summary>
 		public static ServicePartType Monta(string linha, string dealerCode)
 		{
-			ServicePartType r = new ServicePartType ();
+			ServicePartType servicePartType = new ServicePartType ();
 
-			var c = CultureInfo.InvariantCulture;
+			var culture = CultureInfo.InvariantCulture;
 			
-			r.Scheduling = DateTime.ParseExact (linha.Substring(1, 12), "HHmmddMMyyyy", c);
+			servicePartType.Scheduling = DateTime.ParseExact (linha.Substring(1, 12), "HHmmddMMyyyy", culture);
 			
-			r.Dealer = new DealerType ();
-			r.Dealer.Code = Convert.ToInt32 (dealerCode);
-			r.Dealer.Name = "";
-			r.Advisor = new AdvisorType ();
-			Int64 x;
-			Int64.TryParse(linha.Substring(18, 13), out x);
-			r.Advisor.Code = x;
-			r.Advisor.Name = "";
-			r.Advisor.NationalID = "";
+			servicePartType.Dealer = new DealerType ();
+			servicePartType.Dealer.Code = Convert.ToInt32 (dealerCode);
+			servicePartType.Dealer.Name = "";
+			servicePartType.Advisor = new AdvisorType ();
+			Int64 codigoConsultor;
+			Int64.TryParse(linha.Substring(18, 13), out codigoConsultor);
+			servicePartType.Advisor.Code = codigoConsultor;
+			servicePartType.Advisor.Name = "";
+			servicePartType.Advisor.NationalID = "";
 			
 			// Parsed as Int32, so an order number above 2147483647 throws even though the field is
 			// long.
-			r.ServiceOrderNumber = Convert.ToInt32 (linha.Substring(31, 9));
+			servicePartType.ServiceOrderNumber = Convert.ToInt32 (linha.Substring(31, 9));
 			
-			r.PartsCode = linha.Substring(40, 25);
-			r.UsedQuantity = Convert.ToInt16 (linha.Substring(65, 4));
+			servicePartType.PartsCode = linha.Substring(40, 25);
+			servicePartType.UsedQuantity = Convert.ToInt16 (linha.Substring(65, 4));
 			
-			decimal i = Convert.ToDecimal (linha.Substring(69, 15));
+			decimal valor = Convert.ToDecimal (linha.Substring(69, 15));
 			// Three implied decimals, as in service orders: 000000000001500 becomes 1.5.
-			if (i>0) i=i/1000;
-			r.PartsValue = i;
+			if (valor>0) valor=valor/1000;
+			servicePartType.PartsValue = valor;
 			
-			return r;
+			return servicePartType;
 		}
 	}
 }
