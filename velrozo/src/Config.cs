@@ -22,19 +22,19 @@ namespace velrozo
             XmlNodeList xmlNodeList = doc.GetElementsByTagName("Campos");
             if(xmlNodeList != null && xmlNodeList.Count > 0 && xmlNodeList[0].HasChildNodes)
             {
-                foreach (XmlNode a in xmlNodeList[0].ChildNodes)
+                foreach (XmlNode campo in xmlNodeList[0].ChildNodes)
                 {
                     // A child with no inner node, such as an empty element, throws
                     // NullReferenceException. A repeated key keeps its last value, and unknown
                     // keys are ignored.
-                    if (a.FirstChild.InnerText.Equals("Processo"))
-                        this.processo = a.FirstChild.NextSibling.InnerText;
-                    else if (a.FirstChild.InnerText.Equals("SiteCode"))
-                        this.siteCode = a.FirstChild.NextSibling.InnerText;
-                    else if (a.FirstChild.InnerText.Equals("DealerCode"))
-                        this.dealerCode = a.FirstChild.NextSibling.InnerText;
-                    else if (a.FirstChild.InnerText.Equals("Caminho"))
-                        this.caminho = a.FirstChild.NextSibling.InnerText;
+                    if (campo.FirstChild.InnerText.Equals("Processo"))
+                        this.processo = campo.FirstChild.NextSibling.InnerText;
+                    else if (campo.FirstChild.InnerText.Equals("SiteCode"))
+                        this.siteCode = campo.FirstChild.NextSibling.InnerText;
+                    else if (campo.FirstChild.InnerText.Equals("DealerCode"))
+                        this.dealerCode = campo.FirstChild.NextSibling.InnerText;
+                    else if (campo.FirstChild.InnerText.Equals("Caminho"))
+                        this.caminho = campo.FirstChild.NextSibling.InnerText;
                 }
             }
 

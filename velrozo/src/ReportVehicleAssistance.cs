@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
-using velrozo;
 using velrozo.ConsumerServiceSchedule;
 
 
@@ -24,20 +23,18 @@ namespace velrozo
 
 			// Looks only for this exact file name in the configured folder, so at most one file is
 			// processed.
-			string[] f = Directory.GetFiles (cfg.caminho, "ford8003.txt");
+			string[] arquivos = Directory.GetFiles (cfg.caminho, "ford8003.txt");
 
-			foreach (string file in f)
+			foreach (string file in arquivos)
 			{
 				// processa arquivo
 				
 				log.WriteLine ("==================== " + file + " ====================\n");
-				ReportVehicleAssistanceRequestType rer = new ReportVehicleAssistanceRequestType ();
 				ServiceScheduleType ss = new ServiceScheduleType ();
-				rer.ServiceSchedule = ss;
 
-				List<ScheduleDetailType> l1 = new List<ScheduleDetailType>();
-				List<ServiceOrderType> l2 = new List<ServiceOrderType>();
-				List<ServicePartType> l3 = new List<ServicePartType>();
+				List<ScheduleDetailType> agendamentos = new List<ScheduleDetailType>();
+				List<ServiceOrderType> ordensServico = new List<ServiceOrderType>();
+				List<ServicePartType> pecas = new List<ServicePartType>();
 				
 				
 				txt = new StreamReader (file);
@@ -51,17 +48,17 @@ namespace velrozo
 					{
 						case "1":
 						{
-							l1.Add(Agendamento.Monta(line, cfg.dealerCode));
+							agendamentos.Add(Agendamento.Monta(line, cfg.dealerCode));
 							break;
 						}
 						case "2":
 						{
-							l2.Add(OrdemServico.Monta(line, cfg.dealerCode));
+							ordensServico.Add(OrdemServico.Monta(line, cfg.dealerCode));
 							break;
 						}
 						case "3":
 						{
-							l3.Add(Peca.Monta(line, cfg.dealerCode));
+							pecas.Add(Peca.Monta(line, cfg.dealerCode));
 							break;
 						}
 					}
@@ -71,30 +68,30 @@ namespace velrozo
 				
 				// An empty list leaves the array null, so that element kind is left out of the
 				// request entirely.
-				if (l1.Count > 0)
+				if (agendamentos.Count > 0)
 				{
-					ss.ScheduleDetail = new ScheduleDetailType[l1.Count];
-					for (int x = 0; x < l1.Count; x++)
+					ss.ScheduleDetail = new ScheduleDetailType[agendamentos.Count];
+					for (int x = 0; x < agendamentos.Count; x++)
 					{
-						ss.ScheduleDetail[x] = l1[x];
+						ss.ScheduleDetail[x] = agendamentos[x];
 					}
 				}
 				
-				if (l2.Count > 0)
+				if (ordensServico.Count > 0)
 				{
-					ss.ServiceOrder = new ServiceOrderType[l2.Count];
-					for (int x = 0; x < l2.Count; x++)
+					ss.ServiceOrder = new ServiceOrderType[ordensServico.Count];
+					for (int x = 0; x < ordensServico.Count; x++)
 					{
-						ss.ServiceOrder[x] = l2[x];
+						ss.ServiceOrder[x] = ordensServico[x];
 					}
 				}
 				
-				if (l3.Count > 0)
+				if (pecas.Count > 0)
 				{
-					ss.ServicePart = new ServicePartType[l3.Count];
-					for (int x = 0; x < l3.Count; x++)
+					ss.ServicePart = new ServicePartType[pecas.Count];
+					for (int x = 0; x < pecas.Count; x++)
 					{
-						ss.ServicePart[x] = l3[x];
+						ss.ServicePart[x] = pecas[x];
 					}
 				}
 
@@ -107,19 +104,19 @@ namespace velrozo
 				fdi.SiteCode = cfg.SiteCode;
 								
 				
-				ReportVehicleAssistanceRequestType rr = new ReportVehicleAssistanceRequestType ();
-				rr.ServiceSchedule = ss;
+				ReportVehicleAssistanceRequestType request = new ReportVehicleAssistanceRequestType ();
+				request.ServiceSchedule = ss;
 				
-				var x1 = new XmlSerializer(rr.GetType());
+				var xreq = new XmlSerializer(request.GetType());
 				log.WriteLine ("==================== requisicao ====================\n");
 				// The request is logged before sending, so it is on record even if the call fails.
-				x1.Serialize(log, rr);
+				xreq.Serialize(log, request);
 				
-				var rresp = csc.ReportVehicleAssistance(fdi, rr);
+				var rresp = csc.ReportVehicleAssistance(fdi, request);
 				
-				var x2 = new XmlSerializer(rresp.GetType());
+				var xresp = new XmlSerializer(rresp.GetType());
 				log.WriteLine ("==================== resposta ====================\n");
-				x2.Serialize(log, rresp);
+				xresp.Serialize(log, rresp);
 			}
 		}
 

@@ -31,23 +31,22 @@ namespace velrozo
 			request.SchedulingCategorySpecified = true;
 			request.SchedulingCategory = SchedulingCategoryType.Regular;
 			
-			XmlSerializer x = new XmlSerializer(request.GetType());			
+			XmlSerializer xreq = new XmlSerializer(request.GetType());			
 			log.WriteLine("==================== requisicao ====================\n");			
 			// The request is logged before the call, so it shows up even if the service call
 			// throws.
-			x.Serialize(log, request);			
+			xreq.Serialize(log, request);			
 				
 			
 			ScheduleType[] response = client.RetrieveSchedule(defaultAuthentication, request);
 			
 			// With an empty response no file is created and the queue is left unchanged.
 			if(response.Length>0)
-			{	string dt = "";
-				// The timestamp only goes down to the minute, so two runs in the same minute reuse
+			{	// The timestamp only goes down to the minute, so two runs in the same minute reuse
 				// the same file name.
-				dt = cfg.Processo + "_" + cfg.DealerCode + "_" + DateTime.Now.ToString("ddMMyyyyHHmm");
+				string nomeArq = cfg.Processo + "_" + cfg.DealerCode + "_" + DateTime.Now.ToString("ddMMyyyyHHmm");
 				
-				string nomeCompletoArq = dt + ".txt";
+				string nomeCompletoArq = nomeArq + ".txt";
 				string filaprocessoford = cfg.Caminho + @"\procford.txt";
 				
 				// This StreamWriter overwrites an existing file of the same name instead of
@@ -186,7 +185,7 @@ namespace velrozo
 				// The queue entry is added only after the data file has been closed.
 				txt.Close();
 
-				preencheProcessoFord(filaprocessoford, @nomeCompletoArq);
+				preencheProcessoFord(filaprocessoford, nomeCompletoArq);
 			}			
 			
 		}
